@@ -5,7 +5,7 @@ using Microsoft.VisualBasic;
 using System.Threading;
 using System.IO;
 using System.Diagnostics;
-using Configurations;
+using static DALVENIXHelpers.Configurations;
 
 namespace DALVENIXHelpers
 {

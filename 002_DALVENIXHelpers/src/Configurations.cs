@@ -18,7 +18,11 @@ namespace DALVENIXHelpers
         /// </summary>
         public static string AppMainPath
         {
-            get { return AppDomain.CurrentDomain.BaseDirectory; }
+            get
+            {
+                string folder = AppDomain.CurrentDomain.BaseDirectory;
+                return folder.EndsWith(Path.DirectorySeparatorChar.ToString()) ? folder : folder + Path.DirectorySeparatorChar;
+            }
         }
 
         /// <summary>

@@ -12,6 +12,33 @@ namespace DALVENIX.Tests
     /// </summary>
     internal static class TestConfig
     {
+        /// <summary>
+        /// The checkout's root, which holds stubs/.
+        /// </summary>
+        public static string RepoRoot
+        {
+            get
+            {
+                DirectoryInfo dir = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
+                while (!Directory.Exists(Path.Combine(dir.FullName, "stubs")))
+                {
+                    dir = dir.Parent;
+                }
+                return dir.FullName;
+            }
+        }
+
+        /// <summary>
+        /// A fresh, empty folder for the stand-in service manager, which this process and its children use.
+        /// </summary>
+        public static string NewServiceManager()
+        {
+            string scm = Path.Combine(Path.GetTempPath(), "dalvenix-tests", "scm-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(scm);
+            Environment.SetEnvironmentVariable("SCM_DIR", scm);
+            return scm;
+        }
+
         public static string Use()
         {
             string root = Path.Combine(Path.GetTempPath(), "dalvenix-tests", Guid.NewGuid().ToString("N"));

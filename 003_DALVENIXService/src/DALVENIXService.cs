@@ -9,7 +9,7 @@ using System.Timers;
 using DALVENIXService.Firewall;
 using static DALVENIXService.Firewall.FirewallHelper;
 using DALVENIXService.Parser;
-using DALVENIXHelpers.Parameters;
+using static DALVENIXHelpers.Parameters;
 using DALVENIXHelpers;
 
 namespace DALVENIXService

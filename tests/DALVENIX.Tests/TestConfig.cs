@@ -39,6 +39,14 @@ namespace DALVENIX.Tests
             return scm;
         }
 
+        public static int FreeUdpPort()
+        {
+            using (System.Net.Sockets.UdpClient probe = new System.Net.Sockets.UdpClient(0))
+            {
+                return ((System.Net.IPEndPoint)probe.Client.LocalEndPoint).Port;
+            }
+        }
+
         public static string Use()
         {
             string root = Path.Combine(Path.GetTempPath(), "dalvenix-tests", Guid.NewGuid().ToString("N"));

@@ -1,5 +1,5 @@
 using DALVENIXHelpers;
-using DALVENIXHelpers.Parameters;
+using static DALVENIXHelpers.Parameters;
 using DALVENIXService.Parser;
 using System;
 using System.Collections.Generic;

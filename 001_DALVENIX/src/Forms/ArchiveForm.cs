@@ -222,12 +222,10 @@ namespace DALVENIX.Forms
                     MessageBox.Show(this, Resources.Locale.StringTable.EmptyStorageLocationPath, Resources.Locale.StringTable.Warning, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
                 }
-                // "DailyBackup" is appended to the chosen folder. The global configuration is
-                // written to file right away; the form's _configuration field is not used here.
-                DALVENIXHelpers.Configurations.ConfigParameter.ArchiveLogDestinationPath = txtPath.Text + @"\DailyBackup";
-                DALVENIXHelpers.Configurations.SaveConfigParametersToFile();
-
-                MessageBox.Show(this, Resources.Locale.StringTable.StorageLocationUpdateMessage, Resources.Locale.StringTable.Warning, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                // "DailyBackup" is appended to the chosen folder; UpdateDestinationPath saves it and
+                // restarts the service so that it archives there.
+                this._configuration.ArchiveLogDestinationPath = txtPath.Text + @"\DailyBackup";
+                UpdateDestinationPath(Resources.Locale.StringTable.StorageLocationUpdateMessage, Resources.Locale.StringTable.Warning);
                 btnDestinationPathSpecity.Enabled = true;
                 pnlDestinationPath.Visible = false;
             }

@@ -14,7 +14,7 @@ namespace DALVENIX.Tests
     public class ServiceHelperTests : IDisposable
     {
         private readonly string scm = TestConfig.NewServiceManager();
-        private readonly string signer = Path.Combine(TestConfig.RepoRoot, "stubs", "bin", "LogImzalayici.exe");
+        private readonly string signer = TestConfig.SignerStandIn;
 
         public void Dispose()
         {
@@ -22,11 +22,6 @@ namespace DALVENIX.Tests
             {
                 Interaction.Shell(StringTable.NET_STOP() + name, AppWinStyle.Hide, true);
             }
-        }
-
-        private void Register(string name, string program)
-        {
-            Interaction.Shell("sc create " + name + " binPath= \"" + program + "\"", AppWinStyle.Hide, true);
         }
 
         [Fact]
@@ -45,7 +40,7 @@ namespace DALVENIX.Tests
         [Fact]
         public void Stop_start_and_restart_change_the_reported_status()
         {
-            Register(StringTable.Dalvenix_Service_Name(), signer);
+            TestConfig.RegisterService(StringTable.Dalvenix_Service_Name(), signer);
             Assert.Equal(ServiceControllerStatus.Stopped, ServiceHelper.DALVENIXServiceStatus);
 
             ServiceHelper.StartService(StringTable.Dalvenix_Service_Name());
@@ -64,7 +59,7 @@ namespace DALVENIX.Tests
         [Fact]
         public void Killing_the_log_signer_ends_its_running_service()
         {
-            Register(StringTable.DALVENIXCertService(), signer);
+            TestConfig.RegisterService(StringTable.DALVENIXCertService(), signer);
             ServiceHelper.StartService(StringTable.DALVENIXCertService());
             Assert.True(ServiceHelper.IsIpLogImzalayiciRunning);
 
@@ -88,7 +83,7 @@ namespace DALVENIX.Tests
         [Fact]
         public void Deleting_unregisters_and_an_unregistered_status_throws()
         {
-            Register(StringTable.Dalvenix_Service_Name(), signer);
+            TestConfig.RegisterService(StringTable.Dalvenix_Service_Name(), signer);
             Assert.True(ServiceHelper.IsDALVENIXServiceInstalled);
 
             ServiceHelper.DeleteService(StringTable.Dalvenix_Service_Name());
@@ -100,7 +95,7 @@ namespace DALVENIX.Tests
         [Fact]
         public void A_custom_command_is_refused_logged_and_returns()
         {
-            Register(StringTable.Dalvenix_Service_Name(), signer);
+            TestConfig.RegisterService(StringTable.Dalvenix_Service_Name(), signer);
             string log = Path.Combine(Configurations.AppMainPath, "DALVENIX.log");
             long before = File.Exists(log) ? new FileInfo(log).Length : 0;
 

@@ -39,7 +39,7 @@ namespace DALVENIX.Tests
             config.UIClient = new Parameters.IPAndPort { IPAddress = "127.0.0.1", Port = TestConfig.FreeUdpPort() };
             config.ListenSources = new List<Parameters.IPAndPort> { new Parameters.IPAndPort { ServerName = "kaynak", IPAddress = "127.0.0.1" } };
             Configurations.SaveConfigParametersToFile();
-            Interaction.Shell("sc create " + StringTable.DALVENIXCertService() + " binPath= \"" + Path.Combine(TestConfig.RepoRoot, "stubs", "bin", "LogImzalayici.exe") + "\"", AppWinStyle.Hide, true);
+            TestConfig.RegisterService(StringTable.DALVENIXCertService(), TestConfig.SignerStandIn);
         }
 
         public void Dispose()

@@ -29,6 +29,20 @@ namespace DALVENIX.Tests
         }
 
         /// <summary>
+        /// The log signer's stand-in service program, which runs until ended: the tests register it as
+        /// a service of theirs too.
+        /// </summary>
+        public static string SignerStandIn
+        {
+            get { return Path.Combine(RepoRoot, "stubs", "bin", "LogImzalayici.exe"); }
+        }
+
+        public static void RegisterService(string name, string program)
+        {
+            Microsoft.VisualBasic.Interaction.Shell("sc create " + name + " binPath= \"" + program + "\"", Microsoft.VisualBasic.AppWinStyle.Hide, true);
+        }
+
+        /// <summary>
         /// A fresh, empty folder for the stand-in service manager, which this process and its children use.
         /// </summary>
         public static string NewServiceManager()

@@ -32,7 +32,7 @@ namespace DALVENIX.Tests
             Configurations.ConfigParameter.UIServer = new Parameters.IPAndPort { IPAddress = "127.0.0.1", Port = TestConfig.FreeUdpPort() };
             Configurations.ConfigParameter.UIClient = new Parameters.IPAndPort { IPAddress = "127.0.0.1", Port = TestConfig.FreeUdpPort() };
             Configurations.SaveConfigParametersToFile();
-            Interaction.Shell("sc create " + StringTable.Dalvenix_Service_Name() + " binPath= \"" + Path.Combine(TestConfig.RepoRoot, "stubs", "bin", "LogImzalayici.exe") + "\"", AppWinStyle.Hide, true);
+            TestConfig.RegisterService(StringTable.Dalvenix_Service_Name(), TestConfig.SignerStandIn);
             ServiceHelper.StartService(StringTable.Dalvenix_Service_Name());
 
             service = new UdpReceiver(Configurations.ConfigParameter.UIServer, ReceiverTypes.ManagementServer);

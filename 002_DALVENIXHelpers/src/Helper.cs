@@ -64,7 +64,11 @@ namespace DALVENIXHelpers
             {
                 DateTime start = new DateTime(hour.Year, hour.Month, hour.Day, hour.Hour, 0, 0);
                 string[] files = Directory.GetFiles(Configurations.ConfigParameter.TIBApplicationLogFolderPath)
-                    .Where(f => File.GetLastWriteTime(f) >= start && File.GetLastWriteTime(f) < start.AddHours(1)).ToArray();
+                    .Where(f =>
+                    {
+                        DateTime written = File.GetLastWriteTime(f);
+                        return written >= start && written < start.AddHours(1);
+                    }).ToArray();
                 if (files.Length == 0)
                 {
                     return;

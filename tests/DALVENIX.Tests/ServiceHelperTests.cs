@@ -3,7 +3,6 @@ using System.Diagnostics;
 using System.IO;
 using System.ServiceProcess;
 using DALVENIXHelpers;
-using Microsoft.VisualBasic;
 using Xunit;
 
 namespace DALVENIX.Tests
@@ -20,7 +19,7 @@ namespace DALVENIX.Tests
         {
             foreach (string name in new[] { StringTable.Dalvenix_Service_Name(), StringTable.DALVENIXCertService() })
             {
-                Interaction.Shell(StringTable.NET_STOP() + name, AppWinStyle.Hide, true);
+                ServiceHelper.StopService(name);
             }
         }
 

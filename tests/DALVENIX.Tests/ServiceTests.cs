@@ -13,8 +13,6 @@ using DALVENIXService;
 using DALVENIXService.Firewall;
 using DALVENIXService.Parser;
 using DALVENIXService.Worker;
-using Interaction = Microsoft.VisualBasic.Interaction;
-using AppWinStyle = Microsoft.VisualBasic.AppWinStyle;
 using Xunit;
 
 namespace DALVENIX.Tests
@@ -49,7 +47,7 @@ namespace DALVENIX.Tests
                 Host("OnStop");
             }
             Helper.isStarted = false;
-            Interaction.Shell(StringTable.NET_STOP() + StringTable.DALVENIXCertService(), AppWinStyle.Hide, true);
+            ServiceHelper.StopService(StringTable.DALVENIXCertService());
         }
 
         private void Host(string method, params object[] args)

@@ -9,8 +9,6 @@ using DALVENIXHelpers;
 using DALVENIXService;
 using DALVENIXService.Parser;
 using DALVENIXService.Worker;
-using Interaction = Microsoft.VisualBasic.Interaction;
-using AppWinStyle = Microsoft.VisualBasic.AppWinStyle;
 using Xunit;
 
 namespace DALVENIX.Tests
@@ -47,7 +45,7 @@ namespace DALVENIX.Tests
         {
             main.Close();
             service.StopReceive();
-            Interaction.Shell(StringTable.NET_STOP() + StringTable.Dalvenix_Service_Name(), AppWinStyle.Hide, true);
+            ServiceHelper.StopService(StringTable.Dalvenix_Service_Name());
         }
 
         private string NextHeard()

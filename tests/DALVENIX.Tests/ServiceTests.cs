@@ -176,6 +176,25 @@ namespace DALVENIX.Tests
         }
 
         [Fact]
+        public void Writing_an_archive_file_keeps_the_settings_the_window_program_saved_since_the_start()
+        {
+            Start();
+            SendSyslog("127.0.0.1", config.SyslogServerPort, "son satir");
+            Parameters running = Configurations.ConfigParameter;
+            Configurations.ReadConfigParametersFromFile();
+            Configurations.ConfigParameter.Password = "new-password";
+            Configurations.SaveConfigParametersToFile();
+            Configurations.ConfigParameter = running;
+
+            Host("OnStop");
+            started = false;
+
+            Configurations.ReadConfigParametersFromFile();
+            Assert.Equal("new-password", Configurations.ConfigParameter.Password);
+            Assert.Equal(1, Configurations.ConfigParameter.ServiceCount);
+        }
+
+        [Fact]
         public void A_packet_whose_size_field_disagrees_raises_ErrorMessage()
         {
             UdpReceiver server = new UdpReceiver(config.UIServer, ReceiverTypes.ManagementServer);

@@ -416,6 +416,7 @@ namespace DALVENIXService.Worker
 
                 //Save configuration file 
                 mutex.WaitOne();
+                Configurations.ReadConfigParametersFromFile();
                 Configurations.ConfigParameter.ServiceCount = Configurations.ConfigParameter.ServiceCount + 1;
                 Configurations.SaveConfigParametersToFile();
                 mutex.ReleaseMutex();

@@ -5,6 +5,7 @@ using System.Linq;
 using System.ServiceProcess;
 using System.Windows.Forms;
 using DALVENIX.Forms;
+using DALVENIX.Spinner;
 using DALVENIXHelpers;
 using DALVENIXService;
 using DALVENIXService.Parser;
@@ -207,6 +208,7 @@ namespace DALVENIX.Tests
             Assert.Equal("01.01.2027", Ui.Get<Label>(licence, "licenceExpriceDateL").Text);
 
             Assert.Equal(new[] { DALVENIXHelpers.Controls.Text.WindowsFormsApplication1_OTBTest_Lisans_sunucusuna_ba_lan_lamad_ }, Ui.MessagesOf(() => Ui.Click(licence, "updateBtn")));
+            Assert.Empty(Application.OpenForms.OfType<SpinnerForm>());
         }
     }
 }

@@ -91,6 +91,7 @@ namespace DALVENIX.Forms
             }
             catch (Exception ex)
             {
+                sf.Close();
                 Helper.Loglama(DALVENIXHelpers.Controls.Text.WindowsFormsApplication1_OTBTest_LicenceLicenceLicenceInfoFormtry + ex.ToString());
                 MessageBox.Show(DALVENIXHelpers.Controls.Text.WindowsFormsApplication1_OTBTest_Lisans_sunucusuna_ba_lan_lamad_, DALVENIXHelpers.Controls.Text.Warning, MessageBoxButtons.OK, MessageBoxIcon.Information);
             }

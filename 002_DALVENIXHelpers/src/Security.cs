@@ -120,34 +120,44 @@ namespace DALVENIXHelpers
 
             if (Registry.GetValue(cId_1 + cId_2, cId_3, null) != null)
             {
-                var RegKey = Registry.LocalMachine.OpenSubKey(cId_2).GetValue(cId_3).ToString();
-                return DecryptFileString(RegKey);
+                using (RegistryKey r1 = Registry.LocalMachine.OpenSubKey(cId_2))
+                {
+                    var RegKey = r1.GetValue(cId_3).ToString();
+                    return DecryptFileString(RegKey);
+                }
             }
             else
             {
                 // CreateSubKey under LocalMachine needs write access to HKLM, usually
                 // administrator rights.
-                RegistryKey r1 = Registry.LocalMachine.CreateSubKey(cId_2);
-                AesManageInstance.GenerateKey();
-                string Key = GetBytesToString(AesManageInstance.Key);
-                r1.SetValue(cId_3, EncryptFileString(Key));
-                return Key;
+                using (RegistryKey r1 = Registry.LocalMachine.CreateSubKey(cId_2))
+                {
+                    AesManageInstance.GenerateKey();
+                    string Key = GetBytesToString(AesManageInstance.Key);
+                    r1.SetValue(cId_3, EncryptFileString(Key));
+                    return Key;
+                }
             }
         }
         public string ReadIVFromRegedit()
         {
             if (Registry.GetValue(cId_1 + cId_2, cId_4, null) != null)
             {
-                var RegKey = Registry.LocalMachine.OpenSubKey(cId_2).GetValue(cId_4).ToString();
-                return DecryptFileString(RegKey);
+                using (RegistryKey r1 = Registry.LocalMachine.OpenSubKey(cId_2))
+                {
+                    var RegKey = r1.GetValue(cId_4).ToString();
+                    return DecryptFileString(RegKey);
+                }
             }
             else
             {
-                RegistryKey r1 = Registry.LocalMachine.CreateSubKey(cId_2);
-                AesManageInstance.GenerateIV();
-                string IV = GetBytesToString(AesManageInstance.IV);
-                r1.SetValue(cId_4, EncryptFileString(IV));
-                return IV;
+                using (RegistryKey r1 = Registry.LocalMachine.CreateSubKey(cId_2))
+                {
+                    AesManageInstance.GenerateIV();
+                    string IV = GetBytesToString(AesManageInstance.IV);
+                    r1.SetValue(cId_4, EncryptFileString(IV));
+                    return IV;
+                }
             }
         }
         /// <summary>

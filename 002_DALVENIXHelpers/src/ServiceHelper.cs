@@ -91,10 +91,13 @@ GetServiceStatus(ServiceControllerStatus.Running, serviceName);
   }
   public static void KillService(string processName)
   {
-   // Takes only the first matching process; if none match, FirstOrDefault returns null and .Id
-   // throws.
-   int ServiceId = Process.GetProcessesByName
-(processName).FirstOrDefault().Id;
+   // Takes only the first matching process; if none match, there is nothing to end.
+   int? ServiceId = Process.GetProcessesByName
+(processName).FirstOrDefault()?.Id;
+   if (ServiceId == null)
+   {
+    return;
+   }
 
    Interaction.Shell(StringTable.Taskkill_PID() + ServiceId, AppWinStyle.Hide, true);
   }
@@ -148,12 +151,14 @@ GetServiceStatus(ServiceControllerStatus.Running, serviceName);
   {
    try
    {
-    Process Service = new Process();
-    // Drops the last four characters of the configured path before appending the executable name;
-    // paths shorter than four characters make Remove throw.
-    int SubProcNumber = ConfigParameter.TIBApplicationLogFolderPath.Length - 4;
-    Service.StartInfo.FileName = ConfigParameter.TIBApplicationLogFolderPath.Remove(SubProcNumber) + StringTable.nalogimzalayici_exe();
-    Service.Start();
+    using (Process Service = new Process())
+    {
+     // Drops the last four characters of the configured path before appending the executable name;
+     // paths shorter than four characters make Remove throw.
+     int SubProcNumber = ConfigParameter.TIBApplicationLogFolderPath.Length - 4;
+     Service.StartInfo.FileName = ConfigParameter.TIBApplicationLogFolderPath.Remove(SubProcNumber) + StringTable.nalogimzalayici_exe();
+     Service.Start();
+    }
    }
    catch (Exception Ex)
    {

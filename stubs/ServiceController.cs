@@ -60,10 +60,15 @@ namespace DALVENIXHelpers
         {
         }
 
-        public void WaitForStatus(ServiceControllerStatus desiredStatus)
+        public void WaitForStatus(ServiceControllerStatus desiredStatus, TimeSpan timeout)
         {
+            DateTime end = DateTime.Now + timeout;
             while (Status != desiredStatus)
             {
+                if (DateTime.Now > end)
+                {
+                    throw new System.ServiceProcess.TimeoutException("Time out has expired and the operation has not been completed.");
+                }
                 Thread.Sleep(250);
             }
         }

@@ -44,8 +44,7 @@ namespace DALVENIXHelpers
   public static void StartService(string serviceName)
   {
    Interaction.Shell($"{StringTable.NET_START()}{QuoteServiceName(serviceName)}", AppWinStyle.Hide, true);
-// Blocks with no timeout until Running; if the service never gets there, this call does not
-// return.
+// Blocks until Running, or until the time limit of GetServiceStatus has passed.
 GetServiceStatus(ServiceControllerStatus.Running, serviceName);
 
    
@@ -56,7 +55,8 @@ GetServiceStatus(ServiceControllerStatus.Running, serviceName);
    GetServiceStatus(ServiceControllerStatus.Stopped, serviceName);
   }
   /// <summary>
-  /// WaitForStatus without a timeout; only exceptions such as an unknown service are logged here.
+  /// WaitForStatus for 30 seconds at most; exceptions such as an unknown service or the time limit
+  /// passing are logged here.
   /// </summary>
   private static void GetServiceStatus(ServiceControllerStatus Status, string serviceName)
   {
@@ -64,7 +64,7 @@ GetServiceStatus(ServiceControllerStatus.Running, serviceName);
    try
    {
     ServiceController sc = new ServiceController(serviceName);
-    sc.WaitForStatus(Status);
+    sc.WaitForStatus(Status, TimeSpan.FromSeconds(30));
    }
    catch (Exception Ex)
    { 

@@ -55,8 +55,8 @@ namespace DALVENIXService
             Helper.Loglama(Constants.StopIpLogSignService);
             Helper.Loglama(Constants.StopIpLogSignKillService);
 
-            udpReceiverUI.StopReceive();
-            udpReceiverTIB.StopReceive();
+            udpReceiverUI?.StopReceive();
+            udpReceiverTIB?.StopReceive();
         }
 
         //Method for Service Start
@@ -79,7 +79,7 @@ namespace DALVENIXService
                 }
 
                 //Start Udp listeners
-                GeneralTaskforUDPReceiverUI();
+                GeneralTaskforUDPReceiverUI().Wait();
                 Helper.Loglama("Listening from IP / Ports ->");
 
                 //Log
@@ -89,7 +89,7 @@ namespace DALVENIXService
                 }
 
                 //Start Udp listeners
-                GeneralTaskforUDPReceiverTIB();
+                GeneralTaskforUDPReceiverTIB().Wait();
 
                 // Start HBeat between Service and Client
                 heartBeatTimer.Elapsed += new ElapsedEventHandler(StartHeartBeatTimer);

@@ -2,6 +2,7 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.ServiceProcess;
+using System.Threading.Tasks;
 using DALVENIXHelpers;
 using Xunit;
 
@@ -53,6 +54,15 @@ namespace DALVENIX.Tests
             ServiceHelper.StopService(StringTable.Dalvenix_Service_Name());
             Assert.Equal(ServiceControllerStatus.Stopped, ServiceHelper.DALVENIXServiceStatus);
             Assert.False(ServiceHelper.IsDALVENIXServiceRunning);
+        }
+
+        [Fact]
+        public void Starting_a_service_that_never_runs_gives_up_after_the_time_limit()
+        {
+            TestConfig.RegisterService(StringTable.DALVENIXCertService(), "/bin/true");
+
+            Assert.True(Task.Run(() => ServiceHelper.StartService(StringTable.DALVENIXCertService())).Wait(60000));
+            Assert.False(ServiceHelper.IsIpLogImzalayiciRunning);
         }
 
         [Fact]

@@ -176,6 +176,19 @@ namespace DALVENIX.Tests
         }
 
         [Fact]
+        public void A_failed_archive_file_hand_over_does_not_hold_up_the_stop()
+        {
+            Directory.Delete(config.TIBApplicationLogFolderPath);
+            Start();
+            SendSyslog("127.0.0.1", config.SyslogServerPort, "satir 1");
+            SendSyslog("127.0.0.1", config.SyslogServerPort, "satir 2");
+            SendSyslog("127.0.0.1", config.SyslogServerPort, "satir 3");
+            started = false;
+
+            Assert.True(System.Threading.Tasks.Task.Run(() => Host("OnStop")).Wait(20000));
+        }
+
+        [Fact]
         public void Writing_an_archive_file_keeps_the_settings_the_window_program_saved_since_the_start()
         {
             Start();

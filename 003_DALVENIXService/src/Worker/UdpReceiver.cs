@@ -77,6 +77,8 @@ namespace DALVENIXService.Worker
             catch (SocketException se)
             {
                 Helper.Loglama(this, se.ToString() + sender.ToString()+se.ErrorCode);
+                // The socket is still open (a reset from a closed peer port, say): receiving goes on.
+                StartReceive();
             }
             catch (Exception e2)
             {
@@ -212,10 +214,10 @@ namespace DALVENIXService.Worker
         {
             //Syslog can be BIG-IP, UC and Panorama (Log)
             string serverMessage = Encoding.ASCII.GetString(data);
+            mutex.WaitOne();
             serverLogFile.Add(serverAddress.ServerName.ToString() + Constants.Comma + serverAddress.IPAddress.ToString() + Constants.SecondComma + DateTime.Now.ToString(Constants.DateTimeFormat) + Constants.NewLine + serverMessage);
 
             //Generate Archived File
-            mutex.WaitOne();
             if (serverLogFile.Count > Configurations.ConfigParameter.ArchiveLogFileMaxLine)
             {
                 WriteToFile();
@@ -424,6 +426,8 @@ namespace DALVENIXService.Worker
             catch (Exception e)
             {
                 Helper.Loglama(Constants.ErrorInfo + e.ToString());
+                // Whatever failed came between a WaitOne and its ReleaseMutex.
+                mutex.ReleaseMutex();
             }
         }
     }

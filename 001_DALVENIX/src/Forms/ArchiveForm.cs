@@ -41,6 +41,12 @@ namespace DALVENIX.Forms
                     float totalDiskSize = GetTotalDiskSize(_path);
 
                     lblOccupied.Text = FormatBytes(folderSize);
+                    // On a network share no drive matches and the disk figures are -1: those labels
+                    // keep "0" and the chart stays empty.
+                    if (totalDiskSize < 0)
+                    {
+                        return;
+                    }
                     lblFreeDisk.Text = FormatBytes(availableSpace);
                     lblDiskSize.Text = FormatBytes(totalDiskSize); 
                                
@@ -66,12 +72,13 @@ namespace DALVENIX.Forms
         private long GetAvailableDiskSpace(string folderPath)
         {
             // The drive root is resolved from the full path, for example "C:\", and compared with
-            // DriveInfo.Name. If no ready drive matches, the method returns -1.
+            // DriveInfo.Name, whatever the case of the drive letter. If no ready drive matches, the
+            // method returns -1.
             string rootDrive = Path.GetPathRoot(new FileInfo(folderPath).FullName);
 
             foreach (DriveInfo drive in DriveInfo.GetDrives())
             {
-                if (drive.IsReady && drive.Name == rootDrive)
+                if (drive.IsReady && string.Equals(drive.Name, rootDrive, StringComparison.OrdinalIgnoreCase))
                 {
                     return drive.TotalFreeSpace;
                 }
@@ -85,7 +92,7 @@ namespace DALVENIX.Forms
 
             foreach (DriveInfo drive in DriveInfo.GetDrives())
             {
-                if (drive.IsReady && drive.Name == rootDrive)
+                if (drive.IsReady && string.Equals(drive.Name, rootDrive, StringComparison.OrdinalIgnoreCase))
                 {
                     return drive.TotalSize;
                 }
@@ -163,14 +170,16 @@ namespace DALVENIX.Forms
         {
             try
             {
-                FolderBrowserDialog dialog = new FolderBrowserDialog();
-                if (dialog.ShowDialog() == DialogResult.OK)
+                using (FolderBrowserDialog dialog = new FolderBrowserDialog())
                 {
-                    pnlDestinationPath.Visible = true;
-                    txtPath.Text = dialog.SelectedPath;                    
-                    // The browse button stays disabled while the path panel is open. Both Cancel
-                    // and Save enable it again.
-                    btnDestinationPathSpecity.Enabled = false;
+                    if (dialog.ShowDialog() == DialogResult.OK)
+                    {
+                        pnlDestinationPath.Visible = true;
+                        txtPath.Text = dialog.SelectedPath;                    
+                        // The browse button stays disabled while the path panel is open. Both Cancel
+                        // and Save enable it again.
+                        btnDestinationPathSpecity.Enabled = false;
+                    }
                 }
             } 
             catch(Exception ex)

@@ -8,6 +8,7 @@ using System.Net.Sockets;
 using System.Reflection;
 using System.Text;
 using System.Threading;
+using System.Threading.Tasks;
 using DALVENIXHelpers;
 using DALVENIXService;
 using DALVENIXService.Firewall;
@@ -185,7 +186,7 @@ namespace DALVENIX.Tests
             SendSyslog("127.0.0.1", config.SyslogServerPort, "satir 3");
             started = false;
 
-            Assert.True(System.Threading.Tasks.Task.Run(() => Host("OnStop")).Wait(20000));
+            Assert.True(Task.Run(() => Host("OnStop")).Wait(20000));
         }
 
         [Fact]

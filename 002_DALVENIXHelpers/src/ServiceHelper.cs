@@ -44,21 +44,21 @@ namespace DALVENIXHelpers
   public static void StartService(string serviceName)
   {
    Interaction.Shell($"{StringTable.NET_START()}{QuoteServiceName(serviceName)}", AppWinStyle.Hide, true);
-// Blocks until Running, or until the time limit of GetServiceStatus has passed.
-GetServiceStatus(ServiceControllerStatus.Running, serviceName);
+// Blocks until Running, or until the time limit of WaitForServiceStatus has passed.
+WaitForServiceStatus(ServiceControllerStatus.Running, serviceName);
 
    
   }
   public static void StopService(string serviceName)
   {
    Interaction.Shell($"{StringTable.NET_STOP()}{QuoteServiceName(serviceName)}", AppWinStyle.Hide, true);
-   GetServiceStatus(ServiceControllerStatus.Stopped, serviceName);
+   WaitForServiceStatus(ServiceControllerStatus.Stopped, serviceName);
   }
   /// <summary>
   /// WaitForStatus for 30 seconds at most; exceptions such as an unknown service or the time limit
   /// passing are logged here.
   /// </summary>
-  private static void GetServiceStatus(ServiceControllerStatus Status, string serviceName)
+  private static void WaitForServiceStatus(ServiceControllerStatus Status, string serviceName)
   {
 
    try
@@ -68,7 +68,7 @@ GetServiceStatus(ServiceControllerStatus.Running, serviceName);
    }
    catch (Exception Ex)
    { 
-    Helper.Loglama($"{StringTable.ServiceStatusErrorPrefix()}{Ex.Message.ToString()}{StringTable.ServiceStatusErrorDetail()}{Ex.ToString()}");
+    Helper.Loglama($"{StringTable.ServiceStatusErrorPrefix()}{Ex.Message}{StringTable.ServiceStatusErrorDetail()}{Ex.ToString()}");
    }
   }
   private static bool IsServiceRunning(string ServiceName)
@@ -109,19 +109,12 @@ GetServiceStatus(ServiceControllerStatus.Running, serviceName);
   #region IpLogImzalayiciService
 
 
-  /// <summary>
-  /// The setter throws its value away and changes nothing; only the getter has an effect.
-  /// </summary>
   public static ServiceControllerStatus IpLogImzalayiciServiceStatus
   {
 
    get
    {
     return GetServiceStatus(StringTable.DALVENIXCertService());
-   }
-   set
-   {
-    value = GetServiceStatus(StringTable.DALVENIXCertService());
    }
   }
   public static bool IsIpLogImzalayiciRunning
@@ -136,7 +129,7 @@ GetServiceStatus(ServiceControllerStatus.Running, serviceName);
   {
    try
    {
-    Interaction.Shell(StringTable.TaskkillPidnet_Tibloimz_Exe(), AppWinStyle.Hide, true);
+    Interaction.Shell(StringTable.Taskkill_F_Im_Nalogimzalayici_Exe(), AppWinStyle.Hide, true);
     // Short pause between the two taskkill commands.
     Thread.Sleep(100);
     Interaction.Shell(StringTable.Taskkill_F_Im_LogImzalayici_Exe(), AppWinStyle.Hide, true);
@@ -151,13 +144,13 @@ GetServiceStatus(ServiceControllerStatus.Running, serviceName);
   {
    try
    {
-    using (Process Service = new Process())
+    using (Process client = new Process())
     {
      // Drops the last four characters of the configured path before appending the executable name;
      // paths shorter than four characters make Remove throw.
-     int SubProcNumber = ConfigParameter.TIBApplicationLogFolderPath.Length - 4;
-     Service.StartInfo.FileName = ConfigParameter.TIBApplicationLogFolderPath.Remove(SubProcNumber) + StringTable.nalogimzalayici_exe();
-     Service.Start();
+     int signerFolderLength = ConfigParameter.TIBApplicationLogFolderPath.Length - 4;
+     client.StartInfo.FileName = ConfigParameter.TIBApplicationLogFolderPath.Remove(signerFolderLength) + StringTable.nalogimzalayici_exe();
+     client.Start();
     }
    }
    catch (Exception Ex)
@@ -183,20 +176,12 @@ GetServiceStatus(ServiceControllerStatus.Running, serviceName);
    {
     return GetServiceStatus(StringTable.Dalvenix_Service_Name());
    }
-   set
-   {
-    value = GetServiceStatus(StringTable.Dalvenix_Service_Name());
-   }
   }
   public static bool IsDALVENIXServiceInstalled
   {
    get
    {
     return IsServiceInstalled(StringTable.Dalvenix_Service_Name());
-   }
-   set
-   {
-    value = IsServiceInstalled(StringTable.Dalvenix_Service_Name());
    }
 
   }
@@ -237,15 +222,15 @@ GetServiceStatus(ServiceControllerStatus.Running, serviceName);
   {
    try
    {
-    using (var RegisterableCommand = new ServiceController(StringTable.Dalvenix_Service_Name()))
+    using (var service = new ServiceController(StringTable.Dalvenix_Service_Name()))
     {
-     RegisterableCommand.ExecuteCommand(command);
+     service.ExecuteCommand(command);
     }
    }
    catch (Exception Ex)
    {
 
-    Helper.Loglama(StringTable.Servisi() + Ex.ToString());
+    Helper.Loglama(StringTable.ServiceCommandError() + Ex.ToString());
    }
   }
   public static void ExecuteHeartBeat()

@@ -18,7 +18,7 @@ namespace DALVENIXHelpers
         public static string SC_CREATE() { return "sc create " + Dalvenix_Service_Name() + " binPath= \""; }
         public static string DalveNixAnaSistemService_exe() { return @"\DALVENIXService.exe"" start= auto"; }
         public static string SC_START_DalveNixHizmetiServisi() { return "sc start " + Dalvenix_Service_Name(); }
-        public static string TaskkillPidnet_Tibloimz_Exe() { return "taskkill /F /IM " + nalogimzalayici_exe(); }
+        public static string Taskkill_F_Im_Nalogimzalayici_Exe() { return "taskkill /F /IM " + nalogimzalayici_exe(); }
         public static string Taskkill_F_Im_LogImzalayici_Exe() { return "taskkill /F /IM LogImzalayici.exe"; }
 
         public static string Dalvenix_Service_Name() { return "DALVENIXService"; }
@@ -28,6 +28,6 @@ namespace DALVENIXHelpers
 
         public static string ServiceStatusErrorPrefix() { return "Service status error: "; }
         public static string ServiceStatusErrorDetail() { return " Detail: "; }
-        public static string Servisi() { return "Service command error: "; }
+        public static string ServiceCommandError() { return "Service command error: "; }
     }
 }

@@ -111,7 +111,7 @@ namespace DALVENIX.Tests
             ServiceHelper.ExecuteClientConnect();
 
             string written = File.ReadAllText(log).Substring((int)before);
-            Assert.Contains(StringTable.Servisi(), written);
+            Assert.Contains(StringTable.ServiceCommandError(), written);
             Assert.Contains("200", written);
         }
     }

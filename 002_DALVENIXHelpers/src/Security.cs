@@ -15,10 +15,10 @@ namespace DALVENIXHelpers
     {
         private ICryptoTransform Encryptor;
         private ICryptoTransform Decryptor;
-        private string cId_1 = StringTable.Hklm();
-        private string cId_2 = StringTable.SoftwareKeyPath();
-        private string cId_3 = StringTable.InfoKey();
-        private string cId_4 = StringTable.InfoIV();
+        private string registryRoot = StringTable.Hklm();
+        private string registryKeyPath = StringTable.SoftwareKeyPath();
+        private string keyValueName = StringTable.InfoKey();
+        private string ivValueName = StringTable.InfoIV();
         private AesManaged AesManageInstance = new AesManaged();
         public Security()
         {
@@ -118,11 +118,11 @@ namespace DALVENIXHelpers
         public string ReadKeyFromRegedit()
         {
 
-            if (Registry.GetValue(cId_1 + cId_2, cId_3, null) != null)
+            if (Registry.GetValue(registryRoot + registryKeyPath, keyValueName, null) != null)
             {
-                using (RegistryKey r1 = Registry.LocalMachine.OpenSubKey(cId_2))
+                using (RegistryKey r1 = Registry.LocalMachine.OpenSubKey(registryKeyPath))
                 {
-                    var RegKey = r1.GetValue(cId_3).ToString();
+                    var RegKey = r1.GetValue(keyValueName).ToString();
                     return DecryptFileString(RegKey);
                 }
             }
@@ -130,32 +130,32 @@ namespace DALVENIXHelpers
             {
                 // CreateSubKey under LocalMachine needs write access to HKLM, usually
                 // administrator rights.
-                using (RegistryKey r1 = Registry.LocalMachine.CreateSubKey(cId_2))
+                using (RegistryKey r1 = Registry.LocalMachine.CreateSubKey(registryKeyPath))
                 {
                     AesManageInstance.GenerateKey();
                     string Key = GetBytesToString(AesManageInstance.Key);
-                    r1.SetValue(cId_3, EncryptFileString(Key));
+                    r1.SetValue(keyValueName, EncryptFileString(Key));
                     return Key;
                 }
             }
         }
         public string ReadIVFromRegedit()
         {
-            if (Registry.GetValue(cId_1 + cId_2, cId_4, null) != null)
+            if (Registry.GetValue(registryRoot + registryKeyPath, ivValueName, null) != null)
             {
-                using (RegistryKey r1 = Registry.LocalMachine.OpenSubKey(cId_2))
+                using (RegistryKey r1 = Registry.LocalMachine.OpenSubKey(registryKeyPath))
                 {
-                    var RegKey = r1.GetValue(cId_4).ToString();
+                    var RegKey = r1.GetValue(ivValueName).ToString();
                     return DecryptFileString(RegKey);
                 }
             }
             else
             {
-                using (RegistryKey r1 = Registry.LocalMachine.CreateSubKey(cId_2))
+                using (RegistryKey r1 = Registry.LocalMachine.CreateSubKey(registryKeyPath))
                 {
                     AesManageInstance.GenerateIV();
                     string IV = GetBytesToString(AesManageInstance.IV);
-                    r1.SetValue(cId_4, EncryptFileString(IV));
+                    r1.SetValue(ivValueName, EncryptFileString(IV));
                     return IV;
                 }
             }
@@ -189,14 +189,12 @@ namespace DALVENIXHelpers
         /// </summary>
         public static byte[] GetStringToBytes(string value)
         {
-            SoapHexBinary shb = SoapHexBinary.Parse(value);
-            return shb.Value;
+            return SoapHexBinary.Parse(value).Value;
         }
 
         public static string GetBytesToString(byte[] value)
         {
-            SoapHexBinary shb = new SoapHexBinary(value);
-            return shb.ToString();
+            return new SoapHexBinary(value).ToString();
         }
 
     }

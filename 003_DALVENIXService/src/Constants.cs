@@ -16,8 +16,8 @@ namespace DALVENIXService
         public static readonly string IpLogSignService = StringTable.DALVENIXCertService();
 
         public const string StartLog = "DALVENIXService is starting.";
-        public const string StopIpLogSignService = "DALVENIXService is stopping.";
-        public const string StopIpLogSignKillService = "DALVENIXService writes the lines it holds and stops listening.";
+        public const string StopLog = "DALVENIXService is stopping.";
+        public const string StopReceiversLog = "DALVENIXService writes the lines it holds and stops listening.";
         public const string ServiceIsNotStarted = "DALVENIXService could not be started: ";
         public const string ListenIp = "Listening ";
         public const string Source = "source: ";
@@ -27,7 +27,6 @@ namespace DALVENIXService
         public const string ErrorInfo = "Error: ";
 
         public const string Comma = ",";
-        public const string SecondComma = ",";
         public static readonly string NewLine = Environment.NewLine;
         public const string DateTimeFormat = "dd.MM.yyyy HH:mm:ss";
 

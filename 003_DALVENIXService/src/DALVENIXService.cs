@@ -27,8 +27,8 @@ namespace DALVENIXService
         Timer nextHourTimer = new Timer(60000);
         Timer heartBeatTimer = new Timer(3000);
 
-        //HearthBeat Timer
-        bool udpReceverStatus = false;
+        //HeartBeat status
+        bool heartBeatStatus = false;
 
         //Service send/receive status
         bool udpReceiverStatus = false;
@@ -52,8 +52,8 @@ namespace DALVENIXService
         {
 
             //Log
-            Helper.Loglama(Constants.StopIpLogSignService);
-            Helper.Loglama(Constants.StopIpLogSignKillService);
+            Helper.Loglama(Constants.StopLog);
+            Helper.Loglama(Constants.StopReceiversLog);
 
             udpReceiverUI?.StopReceive();
             udpReceiverTIB?.StopReceive();
@@ -92,7 +92,7 @@ namespace DALVENIXService
                 GeneralTaskforUDPReceiverTIB().Wait();
 
                 // Start HBeat between Service and Client
-                heartBeatTimer.Elapsed += new ElapsedEventHandler(StartHeartBeatTimer);
+                heartBeatTimer.Elapsed += new ElapsedEventHandler(HeartBeatTimerElapsed);
                 heartBeatTimer.AutoReset = true;
                 heartBeatTimer.Enabled = true;
 
@@ -122,7 +122,7 @@ namespace DALVENIXService
                 if ((currentHour.Hour < DateTime.Now.Hour) ||
                                 ((currentHour.Hour == 23) && (DateTime.Now.Hour == 0)))
                 {
-                    DateTime tempDateTime = currentHour;
+                    DateTime lastHour = currentHour;
                     currentHour = DateTime.Now;
 
                     //Day change
@@ -132,7 +132,7 @@ namespace DALVENIXService
                     }
 
                     //Formerly exist archive files.
-                    Task.Run(() => Helper.Archiver(tempDateTime));
+                    Task.Run(() => Helper.Archiver(lastHour));
 
                 }
             }
@@ -164,20 +164,20 @@ namespace DALVENIXService
                 udpReceiverUI = new UdpReceiver(Configurations.ConfigParameter.UIServer, ReceiverTypes.ManagementServer);
                 udpReceiverUI.ClientConnectMessageReceived += new EventHandler(StartReceiveUIConnectMessage);
                 udpReceiverUI.ClientDisconnectMessageReceived += new EventHandler(StartReceiveUIDisConnectMessage);
-                udpReceiverUI.HearthBeatMessageReceived += new EventHandler(StartReceiveUIHearthBeatMessage);
+                udpReceiverUI.HeartBeatMessageReceived += new EventHandler(StartReceiveUIHeartBeatMessage);
                 udpReceiverUI.StartReceive();
             });
         }
 
 
-        private void StartHeartBeatTimer(object sender, ElapsedEventArgs e)
+        private void HeartBeatTimerElapsed(object sender, ElapsedEventArgs e)
         {
-            udpReceverStatus = false;
+            heartBeatStatus = false;
         }
 
         private void StartReceiveTIBData(object sender, CustomSyslog e)
         {
-            if (udpReceiverStatus == true && udpReceverStatus == true)
+            if (udpReceiverStatus == true && heartBeatStatus == true)
             {
                 udpReceiverUI.SendToClient(e);
             }
@@ -188,7 +188,7 @@ namespace DALVENIXService
             Helper.isStarted = true;
 
             udpReceiverStatus = true;
-            udpReceverStatus = true;
+            heartBeatStatus = true;
             heartBeatTimer.Start();
         }
 
@@ -197,15 +197,15 @@ namespace DALVENIXService
             Helper.isStarted = false;
 
             udpReceiverStatus = false;
-            udpReceverStatus = false;
+            heartBeatStatus = false;
             heartBeatTimer.Stop();
         }
 
-        private void StartReceiveUIHearthBeatMessage(object sender, EventArgs e)
+        private void StartReceiveUIHeartBeatMessage(object sender, EventArgs e)
         {
             Helper.isStarted = true;
 
-            udpReceverStatus = true;
+            heartBeatStatus = true;
             heartBeatTimer.Stop();
             heartBeatTimer.Start();
         }
@@ -222,7 +222,7 @@ namespace DALVENIXService
                     StartReceiveUIConnectMessage(this, null);
                     break;
                 case 201:
-                    StartReceiveUIHearthBeatMessage(this, null);
+                    StartReceiveUIHeartBeatMessage(this, null);
                     break;
                 case 202:
                     StartReceiveUIDisConnectMessage(this, null);

@@ -128,7 +128,7 @@ namespace DALVENIX.Tests
             {
                 SendSyslog("127.0.0.1", config.SyslogServerPort, "baglanmadan once");
                 window.SendClientConnectMessage(config.UIServer);
-                window.SendHearthBeatMessage(config.UIServer);
+                window.SendHeartBeatMessage(config.UIServer);
                 Thread.Sleep(200);
                 SendSyslog("127.0.0.1", config.SyslogServerPort, "canli satir");
 

@@ -36,7 +36,7 @@ namespace DALVENIX.Tests
 
             service = new UdpReceiver(Configurations.ConfigParameter.UIServer, ReceiverTypes.ManagementServer);
             service.ClientConnectMessageReceived += (sender, e) => serviceHeard.Add("connect");
-            service.HearthBeatMessageReceived += (sender, e) => serviceHeard.Add("heartbeat");
+            service.HeartBeatMessageReceived += (sender, e) => serviceHeard.Add("heartbeat");
             service.ClientDisconnectMessageReceived += (sender, e) => serviceHeard.Add("disconnect");
             service.StartReceive();
             main = Ui.Shown(new MainForm());

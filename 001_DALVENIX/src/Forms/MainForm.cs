@@ -41,7 +41,7 @@ namespace DALVENIX.Forms
             receiver.SyslogMessageReceived += Receiver_SyslogMessageReceived;
             receiver.StartReceive();
             receiver.SendClientConnectMessage(Configurations.ConfigParameter.UIServer);
-            receiver.SendHearthBeatMessage(Configurations.ConfigParameter.UIServer);
+            receiver.SendHeartBeatMessage(Configurations.ConfigParameter.UIServer);
             heartBeatTimer.Start();
             actionUdpStart = true;
             btnStartStop.Text = "Durdur";
@@ -62,7 +62,7 @@ namespace DALVENIX.Forms
 
         private void HeartBeatTimer_Tick(object sender, EventArgs e)
         {
-            receiver.SendHearthBeatMessage(Configurations.ConfigParameter.UIServer);
+            receiver.SendHeartBeatMessage(Configurations.ConfigParameter.UIServer);
         }
 
         private void Receiver_SyslogMessageReceived(object sender, CustomSyslog log)

@@ -28,21 +28,21 @@ namespace DALVENIXService.Worker
         public event EventHandler ServerDisconnectMessageReceived;
         public event EventHandler ClientConnectMessageReceived;
         public event EventHandler ClientDisconnectMessageReceived;
-        public event EventHandler HearthBeatMessageReceived;
+        public event EventHandler HeartBeatMessageReceived;
         public event EventHandler<String> ErrorMessage;
         public event EventHandler<byte[]> AuditMessageReceived;
 
         //Udp Socket
         public UdpReceiver(IPAndPort ipAndPort, ReceiverTypes rec)
         {
-            Port = Convert.ToInt32(ipAndPort.Port);
+            Port = ipAndPort.Port;
             recType = rec;
             udpClient = new UdpClient(Port);
         }
 
         public UdpReceiver(ReceiverTypes rec)
         {
-            Port = Convert.ToInt32(Configurations.ConfigParameter.SyslogServerPort);
+            Port = Configurations.ConfigParameter.SyslogServerPort;
             recType = rec;
             udpClient = new UdpClient(Port);
         }
@@ -61,11 +61,11 @@ namespace DALVENIXService.Worker
                 }
                 else
                 {
-                    foreach (IPAndPort liste in Configurations.ConfigParameter.ListenSources)
+                    foreach (IPAndPort source in Configurations.ConfigParameter.ListenSources)
                     {
-                        if (liste.IPAddress == sender.Address.ToString())
+                        if (source.IPAddress == sender.Address.ToString())
                         {
-                            AnnounceReceive(liste, receivedBuffer);
+                            AnnounceReceive(source, receivedBuffer);
                         }
                     }
                 }
@@ -187,7 +187,7 @@ namespace DALVENIXService.Worker
                 }
                 if (Type == 2)
                 {
-                    HearthBeatMessageReceived?.Invoke(this, null);
+                    HeartBeatMessageReceived?.Invoke(this, null);
                 }
                 //Audit log
                 else if (Type == 7)
@@ -215,7 +215,7 @@ namespace DALVENIXService.Worker
             //Syslog can be BIG-IP, UC and Panorama (Log)
             string serverMessage = Encoding.ASCII.GetString(data);
             mutex.WaitOne();
-            serverLogFile.Add(serverAddress.ServerName.ToString() + Constants.Comma + serverAddress.IPAddress.ToString() + Constants.SecondComma + DateTime.Now.ToString(Constants.DateTimeFormat) + Constants.NewLine + serverMessage);
+            serverLogFile.Add(serverAddress.ServerName.ToString() + Constants.Comma + serverAddress.IPAddress.ToString() + Constants.Comma + DateTime.Now.ToString(Constants.DateTimeFormat) + Constants.NewLine + serverMessage);
 
             //Generate Archived File
             if (serverLogFile.Count > Configurations.ConfigParameter.ArchiveLogFileMaxLine)
@@ -237,13 +237,13 @@ namespace DALVENIXService.Worker
         //Send Method
         public void SendClientConnectMessage(IPAndPort serverAddress)
         {
-            List<Byte> hb = new List<Byte>();
+            List<Byte> packet = new List<Byte>();
             Byte Type = 3;
             Byte[] Size = BitConverter.GetBytes(1);
-            hb.Add(Type);
-            hb.AddRange(Size);
-            hb.Add(Type);
-            Byte[] data = hb.ToArray();
+            packet.Add(Type);
+            packet.AddRange(Size);
+            packet.Add(Type);
+            Byte[] data = packet.ToArray();
             try
             {
                 udpClient.Send(data, data.Length, serverAddress.IPAddress, serverAddress.Port);
@@ -257,13 +257,13 @@ namespace DALVENIXService.Worker
 
         public void SendClientDisconnectMessage(IPAndPort serverAddress)
         {
-            List<Byte> hb = new List<Byte>();
+            List<Byte> packet = new List<Byte>();
             Byte Type = 4;
             Byte[] Size = BitConverter.GetBytes(1);
-            hb.Add(Type);
-            hb.AddRange(Size);
-            hb.Add(Type);
-            Byte[] data = hb.ToArray();
+            packet.Add(Type);
+            packet.AddRange(Size);
+            packet.Add(Type);
+            Byte[] data = packet.ToArray();
             try
             {
                 udpClient.Send(data, data.Length, serverAddress.IPAddress, serverAddress.Port);
@@ -275,15 +275,15 @@ namespace DALVENIXService.Worker
             }
         }
 
-        public void SendHearthBeatMessage(IPAndPort clientAddress)
+        public void SendHeartBeatMessage(IPAndPort clientAddress)
         {
-            List<Byte> hb = new List<Byte>();
+            List<Byte> packet = new List<Byte>();
             Byte Type = 2;
             Byte[] Size = BitConverter.GetBytes(1);
-            hb.Add(Type);
-            hb.AddRange(Size);
-            hb.Add(Type);
-            Byte[] data = hb.ToArray();
+            packet.Add(Type);
+            packet.AddRange(Size);
+            packet.Add(Type);
+            Byte[] data = packet.ToArray();
             try
             {
                 udpClient.Send(data, data.Length, clientAddress.IPAddress, clientAddress.Port);
@@ -297,13 +297,13 @@ namespace DALVENIXService.Worker
 
         public void SendServerConnectMessage(IPAndPort clientAddress)
         {
-            List<Byte> hb = new List<Byte>();
+            List<Byte> packet = new List<Byte>();
             Byte Type = 5;
             Byte[] Size = BitConverter.GetBytes(1);
-            hb.Add(Type);
-            hb.AddRange(Size);
-            hb.Add(Type);
-            Byte[] data = hb.ToArray();
+            packet.Add(Type);
+            packet.AddRange(Size);
+            packet.Add(Type);
+            Byte[] data = packet.ToArray();
             try
             {
                 udpClient.Send(data, data.Length, clientAddress.IPAddress, clientAddress.Port);
@@ -317,13 +317,13 @@ namespace DALVENIXService.Worker
 
         public void SendServerDisconnectMessage(IPAndPort clientAddress)
         {
-            List<Byte> hb = new List<Byte>();
+            List<Byte> packet = new List<Byte>();
             Byte Type = 6;
             Byte[] Size = BitConverter.GetBytes(1);
-            hb.Add(Type);
-            hb.AddRange(Size);
-            hb.Add(Type);
-            Byte[] data = hb.ToArray();
+            packet.Add(Type);
+            packet.AddRange(Size);
+            packet.Add(Type);
+            Byte[] data = packet.ToArray();
             try
             {
                 udpClient.Send(data, data.Length, clientAddress.IPAddress, clientAddress.Port);
@@ -337,16 +337,16 @@ namespace DALVENIXService.Worker
       
         public void SendToClient(CustomSyslog log)
         {
-            List<Byte> hb = new List<Byte>();
+            List<Byte> packet = new List<Byte>();
             Byte Type = 1;
-            byte[] log_sendedData = Encoding.UTF8.GetBytes(parser.SerializeSyslogMessage(log));
-            Byte[] Size = BitConverter.GetBytes(log_sendedData.Length);
+            byte[] serializedLog = Encoding.UTF8.GetBytes(parser.SerializeSyslogMessage(log));
+            Byte[] Size = BitConverter.GetBytes(serializedLog.Length);
 
-            hb.Add(Type);
-            hb.AddRange(Size);
-            hb.AddRange(log_sendedData);
-            byte[] data = hb.ToArray();
-            hb.Clear();
+            packet.Add(Type);
+            packet.AddRange(Size);
+            packet.AddRange(serializedLog);
+            byte[] data = packet.ToArray();
+            packet.Clear();
             try
             {
                 udpClient.Send(data, data.Length, Configurations.ConfigParameter.UIClient.IPAddress, Configurations.ConfigParameter.UIClient.Port);
@@ -358,7 +358,6 @@ namespace DALVENIXService.Worker
         }
         public void WriteToFile()
         {
-            string FileSep = Constants.FileTag;
             try
             {
                 mutex.WaitOne();
@@ -374,9 +373,9 @@ namespace DALVENIXService.Worker
                     System.IO.Directory.CreateDirectory((Configurations.ConfigParameter.ArchiveLogFilePath));
                 }
 
-                //New File2
+                //New file
                 DateTime dt = DateTime.Now;
-                var fileName = FileSep + dt.ToString(Configurations.ConfigParameter.ArchiveLogFilePatern) + Constants.TextFileTag;
+                var fileName = Constants.FileTag + dt.ToString(Configurations.ConfigParameter.ArchiveLogFilePatern) + Constants.TextFileTag;
                 if (serverLogFile.Count < Configurations.ConfigParameter.ArchiveLogFileMaxLine)
                 {
                     System.IO.File.WriteAllLines(Configurations.ConfigParameter.ArchiveLogFilePath + fileName, serverLogFile.ToArray());

@@ -148,10 +148,10 @@ namespace DALVENIX.Tests
                 return Ui.MessagesOf(() => Ui.Click(settings, "passwordSaveBtn")).ToArray();
             }
 
-            Assert.Equal(new[] { DALVENIXHelpers.Controls.Text.SettingPassworErr2 }, Save("old-password", "", "yeni"));
-            Assert.Equal(new[] { DALVENIXHelpers.Controls.Text.SettingPassworErr1 }, Save("yanlis", "yeni", "yeni"));
-            Assert.Equal(new[] { DALVENIXHelpers.Controls.Text.SettingPassworNotmatch }, Save("old-password", "yeni", "baska"));
-            Assert.Equal(new[] { DALVENIXHelpers.Controls.Text.SettingPassworSaveOk }, Save("old-password", "yeni", "yeni"));
+            Assert.Equal(new[] { DALVENIXHelpers.Controls.Text.SettingPasswordEmpty }, Save("old-password", "", "yeni"));
+            Assert.Equal(new[] { DALVENIXHelpers.Controls.Text.SettingPasswordWrong }, Save("yanlis", "yeni", "yeni"));
+            Assert.Equal(new[] { DALVENIXHelpers.Controls.Text.SettingPasswordNotMatch }, Save("old-password", "yeni", "baska"));
+            Assert.Equal(new[] { DALVENIXHelpers.Controls.Text.SettingPasswordSaveOk }, Save("old-password", "yeni", "yeni"));
 
             Configurations.ReadConfigParametersFromFile();
             Assert.Equal("yeni", Configurations.ConfigParameter.Password);
@@ -207,7 +207,7 @@ namespace DALVENIX.Tests
             Assert.Equal("AB12C-DE34F-GH56I-JK78L", Ui.Get<Label>(licence, "licenceKeyL").Text);
             Assert.Equal("01.01.2027", Ui.Get<Label>(licence, "licenceExpriceDateL").Text);
 
-            Assert.Equal(new[] { DALVENIXHelpers.Controls.Text.WindowsFormsApplication1_OTBTest_Lisans_sunucusuna_ba_lan_lamad_ }, Ui.MessagesOf(() => Ui.Click(licence, "updateBtn")));
+            Assert.Equal(new[] { DALVENIXHelpers.Controls.Text.LicenceServerUnreachable }, Ui.MessagesOf(() => Ui.Click(licence, "updateBtn")));
             Assert.Empty(Application.OpenForms.OfType<SpinnerForm>());
         }
     }

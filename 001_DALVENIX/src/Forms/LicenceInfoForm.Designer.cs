@@ -66,7 +66,7 @@ namespace DALVENIX.Forms
             this.updateBtn.Name = DALVENIXHelpers.Controls.Name.WindowsFormsApplication1.OTBTest.updateBtn;
             this.updateBtn.Size = new System.Drawing.Size(161, 48);
             this.updateBtn.TabIndex = 50;
-            this.updateBtn.Text = DALVENIXHelpers.Controls.Text.oto_bak;
+            this.updateBtn.Text = DALVENIXHelpers.Controls.Text.UpdateLicenceBtn;
             this.updateBtn.UseVisualStyleBackColor = true;
             this.updateBtn.Click += new System.EventHandler(this.UpdateBtn_Click);
             // 
@@ -79,7 +79,7 @@ namespace DALVENIX.Forms
             this.label1.Name = DALVENIXHelpers.Controls.Name.WindowsFormsApplication1.OTBTest.label1;
             this.label1.Size = new System.Drawing.Size(326, 46);
             this.label1.TabIndex = 44;
-            this.label1.Text = DALVENIXHelpers.Controls.Text.WindowsFormsApplication1_OTBTest_label2;
+            this.label1.Text = DALVENIXHelpers.Controls.Text.LicenceInfoTitle;
             // 
             // label7
             // 
@@ -132,7 +132,7 @@ namespace DALVENIX.Forms
             this.licenceMailLabel.Name = DALVENIXHelpers.Controls.Name.WindowsFormsApplication1.OTBTest.licenceMailLabel;
             this.licenceMailLabel.Size = new System.Drawing.Size(137, 20);
             this.licenceMailLabel.TabIndex = 79;
-            this.licenceMailLabel.Text = DALVENIXHelpers.Controls.Text.WindowsFormsApplication1_OTBTest_prespanMail;
+            this.licenceMailLabel.Text = DALVENIXHelpers.Controls.Text.LicenceMailLabel;
             // 
             // licenceKeyL
             // 
@@ -154,7 +154,7 @@ namespace DALVENIX.Forms
             this.previewBackColor.Name = DALVENIXHelpers.Controls.Name.WindowsFormsApplication1.OTBTest.label8;
             this.previewBackColor.Size = new System.Drawing.Size(147, 20);
             this.previewBackColor.TabIndex = 77;
-            this.previewBackColor.Text = DALVENIXHelpers.Controls.Text.WindowsFormsApplication1_OTBTest_licence_Key;
+            this.previewBackColor.Text = DALVENIXHelpers.Controls.Text.LicenceKeyLabel;
             // 
             // licenceExpriceDateL
             // 
@@ -176,7 +176,7 @@ namespace DALVENIX.Forms
             this.licenceStartDateLabel.Name = DALVENIXHelpers.Controls.Name.WindowsFormsApplication1.OTBTest.licenceStartDateLabel;
             this.licenceStartDateLabel.Size = new System.Drawing.Size(217, 20);
             this.licenceStartDateLabel.TabIndex = 75;
-            this.licenceStartDateLabel.Text = DALVENIXHelpers.Controls.Text.WindowsFormsApplication1_OTBTest_lisenc_exp_date;
+            this.licenceStartDateLabel.Text = DALVENIXHelpers.Controls.Text.LicenceExpiryDateLabel;
             // 
             // licenceStartDate
             // 
@@ -198,7 +198,7 @@ namespace DALVENIX.Forms
             this.licenceExpLabel.Name = DALVENIXHelpers.Controls.Name.WindowsFormsApplication1.OTBTest.licenceExpLabel;
             this.licenceExpLabel.Size = new System.Drawing.Size(161, 20);
             this.licenceExpLabel.TabIndex = 73;
-            this.licenceExpLabel.Text = DALVENIXHelpers.Controls.Text.licenceExpLabel;
+            this.licenceExpLabel.Text = DALVENIXHelpers.Controls.Text.LicenceStartDateLabel;
             // 
             // licenceCompanyL
             // 
@@ -231,7 +231,7 @@ namespace DALVENIX.Forms
             this.licenceNameLabel.Name = DALVENIXHelpers.Controls.Name.WindowsFormsApplication1.OTBTest.label4;
             this.licenceNameLabel.Size = new System.Drawing.Size(135, 20);
             this.licenceNameLabel.TabIndex = 67;
-            this.licenceNameLabel.Text = DALVENIXHelpers.Controls.Text.WindowsFormsApplication1_OTBTest_com;
+            this.licenceNameLabel.Text = DALVENIXHelpers.Controls.Text.LicenceNameLabel;
             // 
             // licenceCompanyLabel
             // 
@@ -242,7 +242,7 @@ namespace DALVENIX.Forms
             this.licenceCompanyLabel.Name = DALVENIXHelpers.Controls.Name.WindowsFormsApplication1.OTBTest.parentAPILabel;
             this.licenceCompanyLabel.Size = new System.Drawing.Size(145, 20);
             this.licenceCompanyLabel.TabIndex = 68;
-            this.licenceCompanyLabel.Text = DALVENIXHelpers.Controls.Text.WindowsFormsApplication1_OTBTest_licence_Mail;
+            this.licenceCompanyLabel.Text = DALVENIXHelpers.Controls.Text.LicenceCompanyLabel;
             // 
             // LicenceInfoForm
             // 

@@ -56,7 +56,7 @@ namespace DALVENIX.Forms
             }
             catch (Exception)
             {
-                if (MessageBox.Show(DALVENIXHelpers.Controls.Text.WindowsFormsApplication1_OTBTest_Licence_hata, DALVENIXHelpers.Controls.Text.Warning, MessageBoxButtons.OK, MessageBoxIcon.Error) == DialogResult.OK)
+                if (MessageBox.Show(DALVENIXHelpers.Controls.Text.LicenceReadError, DALVENIXHelpers.Controls.Text.Warning, MessageBoxButtons.OK, MessageBoxIcon.Error) == DialogResult.OK)
                 {
                     ServiceHelper.StopService(DALVENIXHelpers.Controls.Text.DALVENIXService);
                     Application.Exit();
@@ -92,8 +92,8 @@ namespace DALVENIX.Forms
             catch (Exception ex)
             {
                 sf.Close();
-                Helper.Loglama(DALVENIXHelpers.Controls.Text.WindowsFormsApplication1_OTBTest_LicenceLicenceLicenceInfoFormtry + ex.ToString());
-                MessageBox.Show(DALVENIXHelpers.Controls.Text.WindowsFormsApplication1_OTBTest_Lisans_sunucusuna_ba_lan_lamad_, DALVENIXHelpers.Controls.Text.Warning, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                Helper.Loglama(DALVENIXHelpers.Controls.Text.LicenceInfoErrorPrefix + ex.ToString());
+                MessageBox.Show(DALVENIXHelpers.Controls.Text.LicenceServerUnreachable, DALVENIXHelpers.Controls.Text.Warning, MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
         }
     }

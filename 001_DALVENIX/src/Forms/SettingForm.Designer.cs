@@ -60,7 +60,7 @@ namespace DALVENIX.Forms
             this.label1.Name = DALVENIXHelpers.Controls.Name.WindowsFormsApplication1.OTBTest.label1;
             this.label1.Size = new System.Drawing.Size(119, 37);
             this.label1.TabIndex = 15;
-            this.label1.Text = DALVENIXHelpers.Controls.Text.label1;
+            this.label1.Text = DALVENIXHelpers.Controls.Text.SettingsTitle;
             // 
             // serviceBtn
             // 
@@ -68,7 +68,7 @@ namespace DALVENIX.Forms
             this.serviceBtn.Name = DALVENIXHelpers.Controls.Name.WindowsFormsApplication1.OTBTest.serviceBtn;
             this.serviceBtn.Size = new System.Drawing.Size(132, 30);
             this.serviceBtn.TabIndex = 43;
-            this.serviceBtn.Text = DALVENIXHelpers.Controls.Text.WindowsFormsApplication1_OTBTest_servicebtn;
+            this.serviceBtn.Text = DALVENIXHelpers.Controls.Text.ServiceBtn;
             this.serviceBtn.UseVisualStyleBackColor = true;
             this.serviceBtn.Click += new System.EventHandler(this.ServiceBtn_Click);
             // 
@@ -90,7 +90,7 @@ namespace DALVENIX.Forms
             this.label6.Name = DALVENIXHelpers.Controls.Name.WindowsFormsApplication1.OTBTest.label6;
             this.label6.Size = new System.Drawing.Size(119, 17);
             this.label6.TabIndex = 41;
-            this.label6.Text = DALVENIXHelpers.Controls.Text.WindowsFormsApplication1_OTBTest_lbl_ktlogsrvstate;
+            this.label6.Text = DALVENIXHelpers.Controls.Text.ServiceStateLabel;
             // 
             // otomatikLogCb
             // 
@@ -110,7 +110,7 @@ namespace DALVENIX.Forms
             this.label8.Name = DALVENIXHelpers.Controls.Name.WindowsFormsApplication1.OTBTest.label8;
             this.label8.Size = new System.Drawing.Size(80, 17);
             this.label8.TabIndex = 39;
-            this.label8.Text = DALVENIXHelpers.Controls.Text.WindowsFormsApplication1_OTBTest_lbl_autolog;
+            this.label8.Text = DALVENIXHelpers.Controls.Text.AutoLogLabel;
             // 
             // label4
             // 
@@ -120,7 +120,7 @@ namespace DALVENIX.Forms
             this.label4.Name = DALVENIXHelpers.Controls.Name.WindowsFormsApplication1.OTBTest.label4;
             this.label4.Size = new System.Drawing.Size(116, 17);
             this.label4.TabIndex = 32;
-            this.label4.Text = DALVENIXHelpers.Controls.Text.WindowsFormsApplication1_OTBTest_currentpassword;
+            this.label4.Text = DALVENIXHelpers.Controls.Text.CurrentPasswordLabel;
             // 
             // label5
             // 
@@ -130,7 +130,7 @@ namespace DALVENIX.Forms
             this.label5.Name = DALVENIXHelpers.Controls.Name.WindowsFormsApplication1.OTBTest.label5;
             this.label5.Size = new System.Drawing.Size(171, 17);
             this.label5.TabIndex = 38;
-            this.label5.Text = DALVENIXHelpers.Controls.Text.contpassword;
+            this.label5.Text = DALVENIXHelpers.Controls.Text.NewPasswordAgainLabel;
             // 
             // parentAPILabel
             // 
@@ -140,7 +140,7 @@ namespace DALVENIX.Forms
             this.parentAPILabel.Name = DALVENIXHelpers.Controls.Name.WindowsFormsApplication1.OTBTest.parentAPILabel;
             this.parentAPILabel.Size = new System.Drawing.Size(118, 17);
             this.parentAPILabel.TabIndex = 34;
-            this.parentAPILabel.Text = DALVENIXHelpers.Controls.Text.WindowsFormsApplication1_OTBTest_bulpass;
+            this.parentAPILabel.Text = DALVENIXHelpers.Controls.Text.NewPasswordLabel;
             // 
             // passwordTb1
             // 
@@ -175,7 +175,7 @@ namespace DALVENIX.Forms
             this.passwordSaveBtn.Name = DALVENIXHelpers.Controls.Name.WindowsFormsApplication1.OTBTest.passwordSaveBtn;
             this.passwordSaveBtn.Size = new System.Drawing.Size(86, 30);
             this.passwordSaveBtn.TabIndex = 36;
-            this.passwordSaveBtn.Text = DALVENIXHelpers.Controls.Text.WindowsFormsApplication1_OTBTest_Kaydet;
+            this.passwordSaveBtn.Text = DALVENIXHelpers.Controls.Text.SaveBtn;
             this.passwordSaveBtn.UseVisualStyleBackColor = true;
             this.passwordSaveBtn.Click += new System.EventHandler(this.PasswordSaveBtn_Click);
             // 

@@ -24,28 +24,28 @@ namespace DALVENIX.Forms
                 this.serviceState.Text = ServiceHelper.DALVENIXServiceStatus.ToString();
             }
 
-            this.otomatikLogCb.Checked = Configurations.ConfigParameter.AutoLog ? true : false;
+            this.otomatikLogCb.Checked = Configurations.ConfigParameter.AutoLog;
             this.passwordTb1.Focus();
         }
 
         private void PasswordSaveBtn_Click(object sender, EventArgs e)
         {
-            string Password_tb1 = this.passwordTb1.Text;
+            string currentPassword = this.passwordTb1.Text;
 
-            string Password_tb2 = this.passwordTb2.Text;
+            string newPassword = this.passwordTb2.Text;
 
-            string parola_tb3 = this.passwordTb3.Text;
+            string newPasswordAgain = this.passwordTb3.Text;
 
-            if (!string.IsNullOrWhiteSpace(Password_tb1) && !string.IsNullOrWhiteSpace(Password_tb2) && !string.IsNullOrWhiteSpace(parola_tb3))
+            if (!string.IsNullOrWhiteSpace(currentPassword) && !string.IsNullOrWhiteSpace(newPassword) && !string.IsNullOrWhiteSpace(newPasswordAgain))
             {
-                if (Password_tb1 == Configurations.ConfigParameter.Password)
+                if (currentPassword == Configurations.ConfigParameter.Password)
                 {
-                    if (Password_tb2 == parola_tb3)
+                    if (newPassword == newPasswordAgain)
                     {
-                        Configurations.ConfigParameter.Password = Password_tb2;
+                        Configurations.ConfigParameter.Password = newPassword;
                         Configurations.SaveConfigParametersToFile();
 
-                        MessageBox.Show(this, DALVENIXHelpers.Controls.Text.SettingPassworSaveOk, DALVENIXHelpers.Controls.Text.Warning, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        MessageBox.Show(this, DALVENIXHelpers.Controls.Text.SettingPasswordSaveOk, DALVENIXHelpers.Controls.Text.Warning, MessageBoxButtons.OK, MessageBoxIcon.Information);
 
                         this.passwordTb1.Text = DALVENIXHelpers.Controls.Text.Empty;
                         this.passwordTb2.Text = DALVENIXHelpers.Controls.Text.Empty;
@@ -53,17 +53,17 @@ namespace DALVENIX.Forms
                     }
                     else
                     {
-                        MessageBox.Show(this, DALVENIXHelpers.Controls.Text.SettingPassworNotmatch, DALVENIXHelpers.Controls.Text.Error, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        MessageBox.Show(this, DALVENIXHelpers.Controls.Text.SettingPasswordNotMatch, DALVENIXHelpers.Controls.Text.Error, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
                 }
                 else
                 {
-                    MessageBox.Show(this, DALVENIXHelpers.Controls.Text.SettingPassworErr1, DALVENIXHelpers.Controls.Text.Error, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    MessageBox.Show(this, DALVENIXHelpers.Controls.Text.SettingPasswordWrong, DALVENIXHelpers.Controls.Text.Error, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
             else
             {
-                MessageBox.Show(this, DALVENIXHelpers.Controls.Text.SettingPassworErr2, DALVENIXHelpers.Controls.Text.Error, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(this, DALVENIXHelpers.Controls.Text.SettingPasswordEmpty, DALVENIXHelpers.Controls.Text.Error, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 

@@ -15,36 +15,36 @@ namespace DALVENIXHelpers.Controls
         public const string Question = "Soru";
 
         // Settings screen
-        public const string label1 = "Ayarlar";
-        public const string WindowsFormsApplication1_OTBTest_currentpassword = "Mevcut Parola:";
-        public const string WindowsFormsApplication1_OTBTest_bulpass = "Yeni Parola:";
-        public const string contpassword = "Yeni Parola (Tekrar):";
-        public const string WindowsFormsApplication1_OTBTest_Kaydet = "Kaydet";
-        public const string WindowsFormsApplication1_OTBTest_lbl_autolog = "Otomatik Log:";
-        public const string WindowsFormsApplication1_OTBTest_lbl_ktlogsrvstate = "Servis Durumu:";
-        public const string WindowsFormsApplication1_OTBTest_servicebtn = "Servis";
+        public const string SettingsTitle = "Ayarlar";
+        public const string CurrentPasswordLabel = "Mevcut Parola:";
+        public const string NewPasswordLabel = "Yeni Parola:";
+        public const string NewPasswordAgainLabel = "Yeni Parola (Tekrar):";
+        public const string SaveBtn = "Kaydet";
+        public const string AutoLogLabel = "Otomatik Log:";
+        public const string ServiceStateLabel = "Servis Durumu:";
+        public const string ServiceBtn = "Servis";
         public const string StartServiceBtn = "Servisi Başlat";
         public const string StopServiceBtn = "Servisi Durdur";
         public const string ServiceStartMessage = "DALVENIX servisi başlatılsın mı?";
         public const string ServiceStopMessage = "DALVENIX servisi durdurulsun mu?";
         public const string AutoLogMessage = "Otomatik log ayarı kaydedildi.";
-        public const string SettingPassworSaveOk = "Parola kaydedildi.";
-        public const string SettingPassworNotmatch = "Yeni parolalar birbiriyle eşleşmiyor.";
-        public const string SettingPassworErr1 = "Mevcut parola hatalı.";
-        public const string SettingPassworErr2 = "Lütfen tüm parola alanlarını doldurun.";
+        public const string SettingPasswordSaveOk = "Parola kaydedildi.";
+        public const string SettingPasswordNotMatch = "Yeni parolalar birbiriyle eşleşmiyor.";
+        public const string SettingPasswordWrong = "Mevcut parola hatalı.";
+        public const string SettingPasswordEmpty = "Lütfen tüm parola alanlarını doldurun.";
 
         // Licence-info screen
-        public const string WindowsFormsApplication1_OTBTest_label2 = "Lisans Bilgileri";
-        public const string WindowsFormsApplication1_OTBTest_com = "Ad Soyad:";
-        public const string WindowsFormsApplication1_OTBTest_prespanMail = "E-posta:";
-        public const string WindowsFormsApplication1_OTBTest_licence_Mail = "Firma Adı:";
-        public const string WindowsFormsApplication1_OTBTest_licence_Key = "Lisans Anahtarı:";
-        public const string licenceExpLabel = "Başlangıç Tarihi:";
-        public const string WindowsFormsApplication1_OTBTest_lisenc_exp_date = "Bitiş Tarihi:";
+        public const string LicenceInfoTitle = "Lisans Bilgileri";
+        public const string LicenceNameLabel = "Ad Soyad:";
+        public const string LicenceMailLabel = "E-posta:";
+        public const string LicenceCompanyLabel = "Firma Adı:";
+        public const string LicenceKeyLabel = "Lisans Anahtarı:";
+        public const string LicenceStartDateLabel = "Başlangıç Tarihi:";
+        public const string LicenceExpiryDateLabel = "Bitiş Tarihi:";
         public const string Note_no_licence_info = "Kayıtlı lisans bilgisi bulunamadı.";
-        public const string oto_bak = "Lisansı Güncelle";
-        public const string WindowsFormsApplication1_OTBTest_Licence_hata = "Lisans bilgileri okunamadı.";
-        public const string WindowsFormsApplication1_OTBTest_Lisans_sunucusuna_ba_lan_lamad_ = "Lisans sunucusuna bağlanılamadı.";
-        public const string WindowsFormsApplication1_OTBTest_LicenceLicenceLicenceInfoFormtry = "Lisans sorgusu hatası: ";
+        public const string UpdateLicenceBtn = "Lisansı Güncelle";
+        public const string LicenceReadError = "Lisans bilgileri okunamadı.";
+        public const string LicenceServerUnreachable = "Lisans sunucusuna bağlanılamadı.";
+        public const string LicenceInfoErrorPrefix = "Lisans sorgusu hatası: ";
     }
 }

@@ -13,12 +13,12 @@ namespace DALVENIX.Forms
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.Label label7;
         private System.Windows.Forms.Panel widgetPanel1;
-        private System.Windows.Forms.Label previewBackColor;
+        private System.Windows.Forms.Label licenceKeyLabel;
         private System.Windows.Forms.Label licenceCompanyL;
         private System.Windows.Forms.Label licenceKeyL;
-        private System.Windows.Forms.Label licenceExpLabel;
-        private System.Windows.Forms.Label licenceStartDate;
         private System.Windows.Forms.Label licenceStartDateLabel;
+        private System.Windows.Forms.Label licenceStartDate;
+        private System.Windows.Forms.Label licenceExpiryDateLabel;
         private System.Windows.Forms.Label licenceCompanyLabel;
         private System.Windows.Forms.Label licenceNameLabel;
         private System.Windows.Forms.Label licenceNameL;
@@ -47,11 +47,11 @@ namespace DALVENIX.Forms
             this.licenceMailL = new System.Windows.Forms.Label();
             this.licenceMailLabel = new System.Windows.Forms.Label();
             this.licenceKeyL = new System.Windows.Forms.Label();
-            this.previewBackColor = new System.Windows.Forms.Label();
+            this.licenceKeyLabel = new System.Windows.Forms.Label();
             this.licenceExpriceDateL = new System.Windows.Forms.Label();
-            this.licenceStartDateLabel = new System.Windows.Forms.Label();
+            this.licenceExpiryDateLabel = new System.Windows.Forms.Label();
             this.licenceStartDate = new System.Windows.Forms.Label();
-            this.licenceExpLabel = new System.Windows.Forms.Label();
+            this.licenceStartDateLabel = new System.Windows.Forms.Label();
             this.licenceCompanyL = new System.Windows.Forms.Label();
             this.licenceNameL = new System.Windows.Forms.Label();
             this.licenceNameLabel = new System.Windows.Forms.Label();
@@ -97,11 +97,11 @@ namespace DALVENIX.Forms
             this.widgetPanel1.Controls.Add(this.licenceMailL);
             this.widgetPanel1.Controls.Add(this.licenceMailLabel);
             this.widgetPanel1.Controls.Add(this.licenceKeyL);
-            this.widgetPanel1.Controls.Add(this.previewBackColor);
+            this.widgetPanel1.Controls.Add(this.licenceKeyLabel);
             this.widgetPanel1.Controls.Add(this.licenceExpriceDateL);
-            this.widgetPanel1.Controls.Add(this.licenceStartDateLabel);
+            this.widgetPanel1.Controls.Add(this.licenceExpiryDateLabel);
             this.widgetPanel1.Controls.Add(this.licenceStartDate);
-            this.widgetPanel1.Controls.Add(this.licenceExpLabel);
+            this.widgetPanel1.Controls.Add(this.licenceStartDateLabel);
             this.widgetPanel1.Controls.Add(this.licenceCompanyL);
             this.widgetPanel1.Controls.Add(this.licenceNameL);
             this.widgetPanel1.Controls.Add(this.licenceNameLabel);
@@ -145,16 +145,16 @@ namespace DALVENIX.Forms
             this.licenceKeyL.TabIndex = 78;
             this.licenceKeyL.Text = DALVENIXHelpers.Controls.Name.WindowsFormsApplication1.OTBTest.licenceKeyL;
             // 
-            // previewBackColor
+            // licenceKeyLabel
             // 
-            this.previewBackColor.AutoSize = true;
-            this.previewBackColor.Font = new System.Drawing.Font(DALVENIXHelpers.Helper.Arial, 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
-            this.previewBackColor.Location = new System.Drawing.Point(4, 128);
-            this.previewBackColor.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.previewBackColor.Name = DALVENIXHelpers.Controls.Name.WindowsFormsApplication1.OTBTest.label8;
-            this.previewBackColor.Size = new System.Drawing.Size(147, 20);
-            this.previewBackColor.TabIndex = 77;
-            this.previewBackColor.Text = DALVENIXHelpers.Controls.Text.LicenceKeyLabel;
+            this.licenceKeyLabel.AutoSize = true;
+            this.licenceKeyLabel.Font = new System.Drawing.Font(DALVENIXHelpers.Helper.Arial, 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
+            this.licenceKeyLabel.Location = new System.Drawing.Point(4, 128);
+            this.licenceKeyLabel.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.licenceKeyLabel.Name = DALVENIXHelpers.Controls.Name.WindowsFormsApplication1.OTBTest.licenceKeyLabel;
+            this.licenceKeyLabel.Size = new System.Drawing.Size(147, 20);
+            this.licenceKeyLabel.TabIndex = 77;
+            this.licenceKeyLabel.Text = DALVENIXHelpers.Controls.Text.LicenceKeyLabel;
             // 
             // licenceExpriceDateL
             // 
@@ -167,16 +167,16 @@ namespace DALVENIX.Forms
             this.licenceExpriceDateL.TabIndex = 76;
             this.licenceExpriceDateL.Text = DALVENIXHelpers.Controls.Name.WindowsFormsApplication1.OTBTest.licenceExpriceDateL;
             // 
-            // licenceStartDateLabel
+            // licenceExpiryDateLabel
             // 
-            this.licenceStartDateLabel.AutoSize = true;
-            this.licenceStartDateLabel.Font = new System.Drawing.Font(DALVENIXHelpers.Helper.Arial, 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
-            this.licenceStartDateLabel.Location = new System.Drawing.Point(4, 200);
-            this.licenceStartDateLabel.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.licenceStartDateLabel.Name = DALVENIXHelpers.Controls.Name.WindowsFormsApplication1.OTBTest.licenceStartDateLabel;
-            this.licenceStartDateLabel.Size = new System.Drawing.Size(217, 20);
-            this.licenceStartDateLabel.TabIndex = 75;
-            this.licenceStartDateLabel.Text = DALVENIXHelpers.Controls.Text.LicenceExpiryDateLabel;
+            this.licenceExpiryDateLabel.AutoSize = true;
+            this.licenceExpiryDateLabel.Font = new System.Drawing.Font(DALVENIXHelpers.Helper.Arial, 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
+            this.licenceExpiryDateLabel.Location = new System.Drawing.Point(4, 200);
+            this.licenceExpiryDateLabel.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.licenceExpiryDateLabel.Name = DALVENIXHelpers.Controls.Name.WindowsFormsApplication1.OTBTest.licenceExpiryDateLabel;
+            this.licenceExpiryDateLabel.Size = new System.Drawing.Size(217, 20);
+            this.licenceExpiryDateLabel.TabIndex = 75;
+            this.licenceExpiryDateLabel.Text = DALVENIXHelpers.Controls.Text.LicenceExpiryDateLabel;
             // 
             // licenceStartDate
             // 
@@ -189,16 +189,16 @@ namespace DALVENIX.Forms
             this.licenceStartDate.TabIndex = 74;
             this.licenceStartDate.Text = DALVENIXHelpers.Controls.Name.WindowsFormsApplication1.OTBTest.licenceStartDate;
             // 
-            // licenceExpLabel
+            // licenceStartDateLabel
             // 
-            this.licenceExpLabel.AutoSize = true;
-            this.licenceExpLabel.Font = new System.Drawing.Font(DALVENIXHelpers.Helper.Arial, 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
-            this.licenceExpLabel.Location = new System.Drawing.Point(4, 164);
-            this.licenceExpLabel.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.licenceExpLabel.Name = DALVENIXHelpers.Controls.Name.WindowsFormsApplication1.OTBTest.licenceExpLabel;
-            this.licenceExpLabel.Size = new System.Drawing.Size(161, 20);
-            this.licenceExpLabel.TabIndex = 73;
-            this.licenceExpLabel.Text = DALVENIXHelpers.Controls.Text.LicenceStartDateLabel;
+            this.licenceStartDateLabel.AutoSize = true;
+            this.licenceStartDateLabel.Font = new System.Drawing.Font(DALVENIXHelpers.Helper.Arial, 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
+            this.licenceStartDateLabel.Location = new System.Drawing.Point(4, 164);
+            this.licenceStartDateLabel.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.licenceStartDateLabel.Name = DALVENIXHelpers.Controls.Name.WindowsFormsApplication1.OTBTest.licenceStartDateLabel;
+            this.licenceStartDateLabel.Size = new System.Drawing.Size(161, 20);
+            this.licenceStartDateLabel.TabIndex = 73;
+            this.licenceStartDateLabel.Text = DALVENIXHelpers.Controls.Text.LicenceStartDateLabel;
             // 
             // licenceCompanyL
             // 
@@ -228,7 +228,7 @@ namespace DALVENIX.Forms
             this.licenceNameLabel.Font = new System.Drawing.Font(DALVENIXHelpers.Helper.Arial, 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
             this.licenceNameLabel.Location = new System.Drawing.Point(4, 20);
             this.licenceNameLabel.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.licenceNameLabel.Name = DALVENIXHelpers.Controls.Name.WindowsFormsApplication1.OTBTest.label4;
+            this.licenceNameLabel.Name = DALVENIXHelpers.Controls.Name.WindowsFormsApplication1.OTBTest.licenceNameLabel;
             this.licenceNameLabel.Size = new System.Drawing.Size(135, 20);
             this.licenceNameLabel.TabIndex = 67;
             this.licenceNameLabel.Text = DALVENIXHelpers.Controls.Text.LicenceNameLabel;
@@ -239,7 +239,7 @@ namespace DALVENIX.Forms
             this.licenceCompanyLabel.Font = new System.Drawing.Font(DALVENIXHelpers.Helper.Arial, 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
             this.licenceCompanyLabel.Location = new System.Drawing.Point(4, 92);
             this.licenceCompanyLabel.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.licenceCompanyLabel.Name = DALVENIXHelpers.Controls.Name.WindowsFormsApplication1.OTBTest.parentAPILabel;
+            this.licenceCompanyLabel.Name = DALVENIXHelpers.Controls.Name.WindowsFormsApplication1.OTBTest.licenceCompanyLabel;
             this.licenceCompanyLabel.Size = new System.Drawing.Size(145, 20);
             this.licenceCompanyLabel.TabIndex = 68;
             this.licenceCompanyLabel.Text = DALVENIXHelpers.Controls.Text.LicenceCompanyLabel;

@@ -17,7 +17,7 @@ namespace DALVENIX.Forms
         private System.Windows.Forms.Label label8;
         private System.Windows.Forms.Label label4;
         private System.Windows.Forms.Label label5;
-        private System.Windows.Forms.Label parentAPILabel;
+        private System.Windows.Forms.Label newPasswordLabel;
         private System.Windows.Forms.TextBox passwordTb1;
         private System.Windows.Forms.TextBox passwordTb2;
         private System.Windows.Forms.TextBox passwordTb3;
@@ -44,7 +44,7 @@ namespace DALVENIX.Forms
             this.label8 = new System.Windows.Forms.Label();
             this.label4 = new System.Windows.Forms.Label();
             this.label5 = new System.Windows.Forms.Label();
-            this.parentAPILabel = new System.Windows.Forms.Label();
+            this.newPasswordLabel = new System.Windows.Forms.Label();
             this.passwordTb1 = new System.Windows.Forms.TextBox();
             this.passwordTb2 = new System.Windows.Forms.TextBox();
             this.passwordTb3 = new System.Windows.Forms.TextBox();
@@ -132,15 +132,15 @@ namespace DALVENIX.Forms
             this.label5.TabIndex = 38;
             this.label5.Text = DALVENIXHelpers.Controls.Text.NewPasswordAgainLabel;
             // 
-            // parentAPILabel
+            // newPasswordLabel
             // 
-            this.parentAPILabel.AutoSize = true;
-            this.parentAPILabel.Font = new System.Drawing.Font(DALVENIXHelpers.Helper.Arial, 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
-            this.parentAPILabel.Location = new System.Drawing.Point(25, 122);
-            this.parentAPILabel.Name = DALVENIXHelpers.Controls.Name.WindowsFormsApplication1.OTBTest.parentAPILabel;
-            this.parentAPILabel.Size = new System.Drawing.Size(118, 17);
-            this.parentAPILabel.TabIndex = 34;
-            this.parentAPILabel.Text = DALVENIXHelpers.Controls.Text.NewPasswordLabel;
+            this.newPasswordLabel.AutoSize = true;
+            this.newPasswordLabel.Font = new System.Drawing.Font(DALVENIXHelpers.Helper.Arial, 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
+            this.newPasswordLabel.Location = new System.Drawing.Point(25, 122);
+            this.newPasswordLabel.Name = DALVENIXHelpers.Controls.Name.WindowsFormsApplication1.OTBTest.newPasswordLabel;
+            this.newPasswordLabel.Size = new System.Drawing.Size(118, 17);
+            this.newPasswordLabel.TabIndex = 34;
+            this.newPasswordLabel.Text = DALVENIXHelpers.Controls.Text.NewPasswordLabel;
             // 
             // passwordTb1
             // 
@@ -191,7 +191,7 @@ namespace DALVENIX.Forms
             this.Controls.Add(this.label8);
             this.Controls.Add(this.label4);
             this.Controls.Add(this.label5);
-            this.Controls.Add(this.parentAPILabel);
+            this.Controls.Add(this.newPasswordLabel);
             this.Controls.Add(this.passwordTb1);
             this.Controls.Add(this.passwordTb2);
             this.Controls.Add(this.passwordTb3);

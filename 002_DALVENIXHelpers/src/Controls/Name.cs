@@ -13,7 +13,7 @@ namespace DALVENIXHelpers.Controls.Name.WindowsFormsApplication1
         public const string label6 = "label6";
         public const string label7 = "label7";
         public const string label8 = "label8";
-        public const string parentAPILabel = "parentAPILabel";
+        public const string newPasswordLabel = "newPasswordLabel";
         public const string passwordTb1 = "passwordTb1";
         public const string passwordTb2 = "passwordTb2";
         public const string passwordTb3 = "passwordTb3";
@@ -24,13 +24,16 @@ namespace DALVENIXHelpers.Controls.Name.WindowsFormsApplication1
         public const string updateBtn = "updateBtn";
         public const string widgetPanel1 = "widgetPanel1";
         public const string licenceNameL = "licenceNameL";
+        public const string licenceNameLabel = "licenceNameLabel";
         public const string licenceMailL = "licenceMailL";
         public const string licenceMailLabel = "licenceMailLabel";
         public const string licenceCompanyL = "licenceCompanyL";
+        public const string licenceCompanyLabel = "licenceCompanyLabel";
         public const string licenceKeyL = "licenceKeyL";
+        public const string licenceKeyLabel = "licenceKeyLabel";
         public const string licenceStartDate = "licenceStartDate";
         public const string licenceStartDateLabel = "licenceStartDateLabel";
-        public const string licenceExpLabel = "licenceExpLabel";
+        public const string licenceExpiryDateLabel = "licenceExpiryDateLabel";
         public const string licenceExpriceDateL = "licenceExpriceDateL";
     }
 }

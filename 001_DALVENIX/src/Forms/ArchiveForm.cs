@@ -3,7 +3,6 @@ using System.Diagnostics;
 using System.IO;
 using System.Windows.Forms;
 using DALVENIXHelpers;
-using DALVENIX.Forms;
 
 namespace DALVENIX.Forms
 {
@@ -36,7 +35,7 @@ namespace DALVENIX.Forms
                 // chart stays empty.
                 if (Directory.Exists(_path))
                 {
-                    float folderSize = GetDiskSize(_path);
+                    float folderSize = GetZipFilesSize(_path);
                     float availableSpace = GetAvailableDiskSpace(_path);
                     float totalDiskSize = GetTotalDiskSize(_path);
 
@@ -55,7 +54,7 @@ namespace DALVENIX.Forms
                 }
            
         } 
-        private long GetDiskSize(string folderPath)
+        private long GetZipFilesSize(string folderPath)
         {
             long size = 0;
             // Only .zip files count, including those in every subfolder.
@@ -118,7 +117,7 @@ namespace DALVENIX.Forms
 
             return string.Format("{0:0.##} {1}", formattedSize, sizes[order]);
         }
-        private void UpdateChartWithDiskSpaceInfo(float diskSize, float availableDiskSpace, float totalDiskSpace)
+        private void UpdateChartWithDiskSpaceInfo(float folderSize, float availableDiskSpace, float totalDiskSpace)
         {
             // Points are cleared first so that the two points added below are always at indices 0
             // and 1, which the AxisLabel lines rely on.
@@ -131,11 +130,11 @@ namespace DALVENIX.Forms
             // disk. For example, 10 GB of zips on a 500 GB disk gives 7.2, and 250 GB free gives
             // 180. The doughnut draws only these two points, so it shows them relative to each
             // other, and the rest of the used disk is not plotted.
-            float usedDiskSpacePercentage = (diskSize / totalDiskSpace) * 360;
-            float availableDiskSpacePercentage = (availableDiskSpace / totalDiskSpace) * 360;
+            float usedDiskSpaceDegrees = (folderSize / totalDiskSpace) * 360;
+            float availableDiskSpaceDegrees = (availableDiskSpace / totalDiskSpace) * 360;
 
-            chartDiskUsage.Series[chartSeriesName].Points.AddXY("Kullanılan Alan (" + FormatBytes(diskSize) + "): ", usedDiskSpacePercentage);
-            chartDiskUsage.Series[chartSeriesName].Points.AddXY("Diğer Alan (" + FormatBytes(availableDiskSpace) + "): ", availableDiskSpacePercentage);
+            chartDiskUsage.Series[chartSeriesName].Points.AddXY("Kullanılan Alan (" + FormatBytes(folderSize) + "): ", usedDiskSpaceDegrees);
+            chartDiskUsage.Series[chartSeriesName].Points.AddXY("Diğer Alan (" + FormatBytes(availableDiskSpace) + "): ", availableDiskSpaceDegrees);
 
             chartDiskUsage.Series[chartSeriesName].Points[0].AxisLabel = "Kullanılan Alan";
             chartDiskUsage.Series[chartSeriesName].Points[1].AxisLabel = "Diğer Alan";
@@ -213,7 +212,7 @@ namespace DALVENIX.Forms
             }
             catch (Exception ex)
             {
-                DALVENIXHelpers.Helper.Loglama(Resources.Locale.StringTable.DALVENIXServiceStopStartException + ex.Message.ToString() + Resources.Locale.StringTable.DALVENIXServiceStopStartException);
+                DALVENIXHelpers.Helper.Loglama(Resources.Locale.StringTable.DALVENIXServiceStopStartException + ex.Message + Resources.Locale.StringTable.DALVENIXServiceStopStartException);
             }
         }
         private void btnCancel_Click(object sender, EventArgs e)

@@ -7,7 +7,7 @@ namespace DALVENIXService
     /// <summary>
     /// Names, log texts and the parts of the archive files' paths. An archive file is
     /// ArchiveLogFilePath + FileTag + date + TextFileTag, handed on to
-    /// TIBApplicationLogFolderPath + ToApplicationLog + that name.
+    /// TIBApplicationLogFolderPath + DirectorySeparator + that name.
     /// </summary>
     public static class Constants
     {
@@ -32,6 +32,6 @@ namespace DALVENIXService
 
         public const string FileTag = "Syslog_";
         public const string TextFileTag = ".txt";
-        public static readonly string ToApplicationLog = Path.DirectorySeparatorChar.ToString();
+        public static readonly string DirectorySeparator = Path.DirectorySeparatorChar.ToString();
     }
 }

@@ -392,7 +392,7 @@ namespace DALVENIXService.Worker
                 ServiceHelper.StartIpLogImzaClient();
 
                 //Copy archive file on UI
-                System.IO.File.Copy(Configurations.ConfigParameter.ArchiveLogFilePath + fileName, Configurations.ConfigParameter.TIBApplicationLogFolderPath + Constants.ToApplicationLog + fileName);
+                System.IO.File.Copy(Configurations.ConfigParameter.ArchiveLogFilePath + fileName, Configurations.ConfigParameter.TIBApplicationLogFolderPath + Constants.DirectorySeparator + fileName);
                 //Delete File in Service
                 System.IO.File.Delete(Configurations.ConfigParameter.ArchiveLogFilePath + fileName);
 
